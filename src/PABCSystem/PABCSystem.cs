@@ -90,6 +90,40 @@ namespace PABCSystem
 		}
 	}
 }
+namespace PABCSystem
+{
+	public static class PABCSystem
+	{
+		/// <summary>
+		/// x raised to the power y.
+		/// </summary>
+		public static double Power(double x,double y)
+		{
+			return Math.Pow(x,y);
+		}
+	}
+}
+namespace PABCSystem
+{
+	/// <summary>
+	/// Standard console input: reads Console.In.
+	/// </summary>
+	public class IOStandardSystem
+	{
+		public virtual int peek()
+		{
+			return Console.In.Peek();
+		}
+		public virtual char read_symbol()
+		{
+			return (char)Console.In.Read();
+		}
+		public virtual string ReadLine()
+		{
+			return Console.In.ReadLine();
+		}
+	}
+}
 namespace PABCSystem_implementation______
 {
 	public class SliceType
