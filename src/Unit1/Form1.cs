@@ -25,12 +25,12 @@ public class Form1 : Form
 	{
 	}
 	/// <summary>
-	/// Returns the result as text; an unmatched code yields an empty string. Operands are double,
-	/// so dividing by zero gives an infinity or NaN string, not an exception.
+	/// Returns the result as text; an unmatched code, such as the empty one, yields decA. Operands
+	/// are double, so dividing by zero gives an infinity or NaN string, not an exception.
 	/// </summary>
 	internal string Alg(string sDo,double decA,double decB)
 	{
-		string ret = "";
+		string ret = decA.ToString();
 		if (sDo == "+") 
 			ret  = (decA+decB).ToString();
 		if (sDo == "-") 
@@ -48,8 +48,8 @@ public class Form1 : Form
 		return ret;
 	}
 	/// <summary>
-	/// The first call parks the screen number in varA with its operator; the second applies sDo to
-	/// varA and the screen number, then clears the pending state.
+	/// The first call parks the screen number in varA with its operator; the second applies the
+	/// parked operator to varA and the screen number, then clears the pending state.
 	/// </summary>
 	internal void Calc(string sDo)
 	{
@@ -64,9 +64,7 @@ public class Form1 : Form
 			// A missing second operand counts as zero, so 5, "/", "=" divides 5 by 0.
 			if (this.resultBox.Text == "") 
 				this.resultBox.Text = "0";
-			// The operator passed in is applied, not the one held in doBox; only equals passes
-			// doBox's operator.
-			this.resultBox.Text = this.Alg(sDo,Convert.ToDouble(this.varA.Text),Convert.ToDouble(this.resultBox.Text));
+			this.resultBox.Text = this.Alg(this.doBox.Text,Convert.ToDouble(this.varA.Text),Convert.ToDouble(this.resultBox.Text));
 			this.varA.Text = "";
 			this.doBox.Text = "";
 		}
@@ -113,7 +111,9 @@ public class Form1 : Form
 	}
 	internal void b_dot_Click(object sender,EventArgs e)
 	{
-		// At most one decimal point per number.
+		// At most one decimal point per number; a lone point starts as "0.".
+		if (this.resultBox.Text == "") 
+			this.resultBox.Text = "0";
 		if (!this.resultBox.Text.Contains(".")) 
 			this.resultBox.Text = resultBox.Text+".";
 	}

@@ -21,6 +21,7 @@ namespace Calculator.Tests
 		public void DigitsAppendAndTheDecimalPointComesOnce()
 		{
 			Assert.Equal("7.5", Result("b_7", "b_dot", "b_dot", "b_5"));
+			Assert.Equal("3", Result("b_dot", "b_plus", "b_3", "b_eq"));
 		}
 		[Fact]
 		public void ArithmeticWithEquals()
@@ -29,6 +30,7 @@ namespace Calculator.Tests
 			Assert.Equal("-2", Result("b_4", "b_minus", "b_6", "b_eq"));
 			Assert.Equal("18", Result("b_6", "b_mult", "b_3", "b_eq"));
 			Assert.Equal("2.5", Result("b_5", "b_del", "b_2", "b_eq"));
+			Assert.Equal("8", Result("b_5", "b_plus", "b_3", "b_mult"));
 		}
 		[Fact]
 		public void PowerOfXToY()
