@@ -34,9 +34,7 @@ namespace PABCSystem
 		}
 		public override string ToString()
 		{
-			string res = "";
-			res = string.Format("{0}..{1}",l,h);
-			return res;
+			return string.Format("{0}..{1}",l,h);
 		}
 		public override bool Equals(object o)
 		{

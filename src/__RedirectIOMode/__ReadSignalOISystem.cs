@@ -23,8 +23,7 @@ namespace __RedirectIOMode
 		{
 			if (!__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended) 
 				__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.SendReadlnRequest();
-			int res = base.peek();
-			return res;
+			return base.peek();
 		}
 		public override char read_symbol()
 		{
@@ -40,14 +39,12 @@ namespace __RedirectIOMode
 		}
 		public override string ReadLine()
 		{
-			string res = "";
 			if (!__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended) 
 				__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.SendReadlnRequest();
-			string sres = base.ReadLine();
+			string res = base.ReadLine();
 			__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.ReadlnSignalSended = false;
 			// Set to '\n' so a following read_symbol cannot pair an earlier \r with a new \n.
 			__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.LastReadSymbol = '\n';
-			res = sres;
 			return res;
 		}
 
